@@ -5,12 +5,12 @@ using UnityEngine;
 // Does the engine's part: gives the fader a font, calls Start once and Update each frame.
 public static class Program
 {
-    public static void Main(string[] args)
+    public static void Main()
     {
         var fader = new textfader { fontFace = new Font() };
         void Call(string name) =>
             typeof(textfader).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fader, null);
-        float frame = args.Length > 0 ? float.Parse(args[0]) : 0.25f;
+        float frame = 0.5f;
         Call("Start");
         for (int n = 1; !fader.gameObject.destroyed; n++)
         {

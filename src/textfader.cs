@@ -41,6 +41,8 @@ public class textfader : MonoBehaviour
             // destroyed.
             if (fontFace.material.color.a <= 0.0f)
             {
+                texColor.a = 1.0f;
+                fontFace.material.color = texColor;
                 Destroy(gameObject);
             }
         }
